@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace MiamiGame.Character.Modes
+{
+    public class ShopCameraMode : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace MiamiGame.Traffic
+{
+    public class Node : MonoBehaviour
+    {
+        // Variables
+        public NodeLink[] NodeLinks;
+    }
+}
