@@ -30,6 +30,6 @@ shop.SendMessage("OnBecameVisible");
 foreach (var button in args)
 {
     screen.SendMessage(button);
-    var shown = links.GetType().GetFields().Select(field => field.GetValue(links) is Text text ? text.text : $"{(field.GetValue(links) as Slider)?.value}");
+    var shown = typeof(ShopManager.Links).GetFields().Select(field => field.GetValue(links) is Text text ? text.text : $"{(field.GetValue(links) as Slider)?.value}");
     Console.WriteLine(button + ": " + string.Join(" ", shown));
 }
