@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using MiamiGame.Shop;
 using MiamiGame.Character;
 using MiamiGame.Character.Modes;
 
