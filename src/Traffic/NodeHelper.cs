@@ -65,7 +65,7 @@ namespace MiamiGame.Traffic
                     result = link.SpacerLineWidth;
                     break;
                 }
-            };
+            }
             return result;
         }
     }
