@@ -16,7 +16,7 @@ namespace MiamiGame.Shop
         public Links UiLinks;
         public ShopCameraMode MyCameraMode;
 		
-        private AmmoShop curentShop;
+        private AmmoShop currentShop;
 
         // Properties
         public static ShopManager Instance
@@ -37,40 +37,40 @@ namespace MiamiGame.Shop
 		// Methods
 		public void InitShop()
 		{
-            // Must run before any other shop call; until then curentShop is null and those calls
+            // Must run before any other shop call; until then currentShop is null and those calls
             // throw.
-            curentShop = PlayerInteractionsManager.Instance.LastVisibleShop;
-            curentShop.InitShop(UiLinks, MyCameraMode);
+            currentShop = PlayerInteractionsManager.Instance.LastVisibleShop;
+            currentShop.InitShop(UiLinks, MyCameraMode);
 		}
 		
 		public void DeInitShop()
 		{
-            curentShop.DeInitShop();
+            currentShop.DeInitShop();
             // Cleared so calls after closing fail instead of acting on the old shop.
-            curentShop = null;
+            currentShop = null;
 		}
 
 
         public void NextWeapon()
         {
             // true steps forward and false steps back through the same method.
-            curentShop.NextWeapon(true);
+            currentShop.NextWeapon(true);
         }
 
         public void PrevWeapon()
         {
-            curentShop.NextWeapon(false);
+            currentShop.NextWeapon(false);
         }
         
         public void BuyWeapon()
         {
-            curentShop.BuyWeapon();
+            currentShop.BuyWeapon();
         }
         
 
         public void UpdateMoney()
         {
-            curentShop.UpdateMoney();
+            currentShop.UpdateMoney();
         }
 
         private void Awake()
